@@ -1,0 +1,18 @@
+using UnityEngine;
+using Harmony;
+namespace Nortarix
+{
+    [HarmonyPatch(typeof(JetBlockBehaviour_Client))]
+    [HarmonyPatch("Awake")]
+    internal class hook
+    {
+        [HarmonyPostfix]
+        static void postfix(JetBlockBehaviour_Client __instance)
+        {
+
+            // Runs after each thruster's own Awake, so the particle reference it just set is
+            // cleared before use.
+            __instance.JetParticles = null;
+        }
+    }
+}

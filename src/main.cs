@@ -1,0 +1,41 @@
+using System;
+using System.Reflection;
+using System.Reflection.Emit;
+using Harmony;
+using BepInEx;
+using BepInEx.Configuration;
+using UnityEngine;
+using TrailbreakersUtils;
+using UnityEngine.Networking;
+using Photon.Realtime;
+
+namespace Nortarix
+{
+    /// <summary>
+    /// The helper library is a hard dependency, so this plugin loads only after it.
+    /// </summary>
+    [BepInPlugin("com.Soltano.trailbreakers", "VeltocsBetterBurn", "0.0.1")]
+    [BepInDependency("com.kronogenics.trailbreakers.utils", BepInDependency.DependencyFlags.HardDependency)]
+
+
+    public class main : BaseUnityPlugin
+    {
+        // Start is called before the first frame update
+        public void Start()
+        {
+            // Checks the helper library's version before any patch is applied.
+            TbUtils.VersionCheck(new Version("0.0.3"));
+            HarmonyInstance H = HarmonyInstance.Create("com.Soltano.tint.hack");
+            // Applies every Harmony patch class in this assembly, including the thruster Awake
+            // postfix.
+            H.PatchAll(Assembly.GetExecutingAssembly());
+
+        }
+
+        public static bool engage = true;
+       
+        public void Update()
+        {
+        }
+    }
+}
