@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Reflection.Emit;
-using Harmony;
+using HarmonyLib;
 using BepInEx;
 using BepInEx.Configuration;
 using UnityEngine;
@@ -25,7 +25,7 @@ namespace Nortarix
         {
             // Checks the helper library's version before any patch is applied.
             TbUtils.VersionCheck(new Version("0.0.3"));
-            HarmonyInstance H = HarmonyInstance.Create("com.Soltano.tint.hack");
+            Harmony H = new Harmony("com.Soltano.tint.hack");
             // Applies every Harmony patch class in this assembly, including the thruster Awake
             // postfix.
             H.PatchAll(Assembly.GetExecutingAssembly());

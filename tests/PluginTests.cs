@@ -1,0 +1,14 @@
+using HarmonyLib;
+using Xunit;
+
+public class PluginTests
+{
+    [Fact]
+    public void StartedPluginClearsJetParticlesAfterAwake()
+    {
+        new Nortarix.main().Start();
+        JetBlockBehaviour_Client jet = new JetBlockBehaviour_Client();
+        AccessTools.Method(typeof(JetBlockBehaviour_Client), "Awake").Invoke(jet, null);
+        Assert.Null(jet.JetParticles);
+    }
+}
