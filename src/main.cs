@@ -18,7 +18,7 @@ namespace Nortarix
     [BepInDependency("com.kronogenics.trailbreakers.utils", BepInDependency.DependencyFlags.HardDependency)]
 
 
-    public class main : BaseUnityPlugin
+    public class Main : BaseUnityPlugin
     {
         // Start is called before the first frame update
         public void Start()

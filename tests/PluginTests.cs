@@ -6,7 +6,7 @@ public class PluginTests
     [Fact]
     public void StartedPluginClearsJetParticlesAfterAwake()
     {
-        new Nortarix.main().Start();
+        new Nortarix.Main().Start();
         JetBlockBehaviour_Client jet = new JetBlockBehaviour_Client();
         AccessTools.Method(typeof(JetBlockBehaviour_Client), "Awake").Invoke(jet, null);
         Assert.Null(jet.JetParticles);
