@@ -4,7 +4,7 @@ namespace Nortarix
 {
     [HarmonyPatch(typeof(JetBlockBehaviour_Client))]
     [HarmonyPatch("Awake")]
-    internal class hook
+    internal class Hook
     {
         [HarmonyPostfix]
         static void postfix(JetBlockBehaviour_Client __instance)
